@@ -31,6 +31,9 @@ public class GoogleMobileAdsDemoScript {
 	const string interstitialId = "YOUR_INTERSTITIAL_AD_UNIT_ID";	
 		string adUnitId = interstitialId;
 
+	if (interstitial != null) {
+		interstitial.Destroy();
+	}
 	// Create an interstitial.
 	interstitial = new InterstitialAd(adUnitId);
 	// Load an interstitial ad.

@@ -13,8 +13,7 @@ public class GoogleMobileAdsDemoScript {
 
 
     public static void RequestBanner(){
-	const string bannerId = "YOUR_BANNER_AD_UNIT_ID";
-		string adUnitId = bannerId;
+	string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
 
 	// Create a smart banner at the top of the screen.
 	bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
@@ -28,8 +27,7 @@ public class GoogleMobileAdsDemoScript {
 
 
     public static void RequestInterstitial(){
-	const string interstitialId = "YOUR_INTERSTITIAL_AD_UNIT_ID";	
-		string adUnitId = interstitialId;
+	string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 
 	if (interstitial != null) {
 		interstitial.Destroy();
